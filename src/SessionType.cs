@@ -1,0 +1,8 @@
+namespace SpeechExec.Recognition.Common.Enums.SpeechMagic
+{
+    public enum SessionType
+    {
+        Dictation,
+        AutotextEditor
+    }
+}
