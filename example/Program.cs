@@ -23,7 +23,7 @@ static class Program
         {
             String rtf = File.ReadAllText(args[0]);
             if (editor.InvokeRequired)
-                editor.Invoke(new Action<String>(editor.SetRtf), new object[] { rtf });
+                editor.Invoke(new Action<String>(editor.SetRtf), rtf);
             else
                 editor.SetRtf(rtf);
             form.Invoke(new Action(() => { Console.WriteLine(editor.Text.TrimEnd()); form.Close(); }));
